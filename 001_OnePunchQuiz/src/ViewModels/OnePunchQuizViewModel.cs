@@ -75,10 +75,10 @@ namespace OnePunchQuiz.ViewModels
             ValidateCommand = new Command(GetAnswer);
 
             // Ticks every second; when Count reaches 0 the question is recorded as failed and the
-            // next one is shown.
+            // next one is shown, until the quiz has ended.
             Device.StartTimer(TimeSpan.FromSeconds(1), () =>
             {
-                if (Count == 0)
+                if (Count == 0 && nbQuestion < Enigmas.Count)
                 {
                     Resultats.Add(new Result(Enigma.Number, false, timeByAnswer));
                     nbQuestion++;
@@ -90,7 +90,7 @@ namespace OnePunchQuiz.ViewModels
                 }
 
                 // Returning false stops the timer once every question has been answered or timed
-                // out.
+                // out, or the quiz was left.
                 return nbQuestion < Enigmas.Count;
             });
         }
@@ -118,6 +118,8 @@ namespace OnePunchQuiz.ViewModels
 
         public async Task EndGame()
         {
+            // No question is left once the quiz ends, also when it is left before the last one.
+            nbQuestion = Enigmas.Count;
             if (Navigation != null)
             {
                 if (Navigation.NavigationStack != null && Navigation.NavigationStack.Any())
