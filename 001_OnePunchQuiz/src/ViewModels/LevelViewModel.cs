@@ -118,6 +118,8 @@ namespace OnePunchQuiz.ViewModels
             if (await Application.Current.MainPage.DisplayAlert(AppResources.Solution, AppResources.Reward, AppResources.Yes, AppResources.No))
             {
                 pageToShow = new SolutionPage(level.Prefix);
+                // Only the view model that asked handles the reward, until the video closes.
+                CrossMTAdmob.Current.OnRewarded += Current_OnRewarded;
                 CrossMTAdmob.Current.ShowRewardedVideo();
             }
         }
@@ -145,9 +147,8 @@ namespace OnePunchQuiz.ViewModels
         public void InitList()
         {
             CrossMTAdmob.Current.LoadRewardedVideo("YOUR_ADMOB_REWARDED_AD_UNIT_ID", null);
-            // These handlers are added on every call and never removed, so repeated calls leave
-            // several subscriptions on the shared plugin instance.
-            CrossMTAdmob.Current.OnRewarded += Current_OnRewarded;
+            // This handler is added on every call and never removed, so repeated calls leave
+            // several subscriptions on the shared plugin instance; each only loads the next video.
             CrossMTAdmob.Current.OnRewardedVideoAdClosed += Current_OnRewardedVideoAdClosed;
 
             // Null when nothing is stored yet; the rank copy below is then skipped and only the
@@ -253,6 +254,7 @@ namespace OnePunchQuiz.ViewModels
         /// </summary>
         private void Current_OnRewardedVideoAdClosed(object sender, EventArgs e)
         {
+            CrossMTAdmob.Current.OnRewarded -= Current_OnRewarded;
             CrossMTAdmob.Current.LoadRewardedVideo("YOUR_ADMOB_REWARDED_AD_UNIT_ID", null);
         }
     }
