@@ -67,17 +67,18 @@ namespace Xamarin.Forms.Platform.Android
                 {
                     Screen.Draw(output);
                     lock (gate)
-                    {
-                        if (actions.Count == 0 && lines.Count > 0)
+                        if (actions.Count == 0)
                         {
-                            var line = lines.Dequeue();
-                            next = () => Screen.Input(line);
+                            if (lines.Count > 0)
+                            {
+                                var line = lines.Dequeue();
+                                next = () => Screen.Input(line);
+                            }
+                            else if (inputEnded)
+                                return;
+                            else
+                                Monitor.Wait(gate, timers.Count == 0 ? Timeout.InfiniteTimeSpan : Max(timers.Min(t => t.Due) - DateTime.UtcNow, TimeSpan.Zero));
                         }
-                        else if (actions.Count == 0 && inputEnded)
-                            return;
-                        else if (actions.Count == 0)
-                            Monitor.Wait(gate, timers.Count == 0 ? Timeout.InfiniteTimeSpan : Max(timers.Min(t => t.Due) - DateTime.UtcNow, TimeSpan.Zero));
-                    }
                 }
                 next?.Invoke();
                 Screen.Update();

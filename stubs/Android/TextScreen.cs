@@ -56,10 +56,11 @@ namespace Xamarin.Forms.Platform.Android
             if (alerts.Count > 0)
             {
                 var alert = alerts.Peek();
-                if (string.Equals(line, alert.Accept, StringComparison.OrdinalIgnoreCase) || string.Equals(line, alert.Cancel, StringComparison.OrdinalIgnoreCase))
+                var accepted = string.Equals(line, alert.Accept, StringComparison.OrdinalIgnoreCase);
+                if (accepted || string.Equals(line, alert.Cancel, StringComparison.OrdinalIgnoreCase))
                 {
                     alerts.Dequeue();
-                    alert.SetResult(string.Equals(line, alert.Accept, StringComparison.OrdinalIgnoreCase));
+                    alert.SetResult(accepted);
                 }
             }
             else if (line == "back")
