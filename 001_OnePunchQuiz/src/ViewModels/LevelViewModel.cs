@@ -250,7 +250,7 @@ namespace OnePunchQuiz.ViewModels
 
         /// <summary>
         /// Loads the next rewarded video as soon as one closes, so the solution button can show
-        /// another ad.
+        /// another ad; the reward handler that Show added goes with the closed video.
         /// </summary>
         private void Current_OnRewardedVideoAdClosed(object sender, EventArgs e)
         {
