@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Resources;
+using MarcTron.Plugin;
 using OnePunchQuiz.Helpers;
 using OnePunchQuiz.Models;
 using Xamarin.Forms;
@@ -137,6 +139,8 @@ namespace OnePunchQuiz.Tests
             Assert.Contains("=== Solutions ===\n- Who is called the Hero Hunter?  Garou\n", screen);
             Assert.Contains("- Which of these heroes are in Class S?  Metal Bat  King\n", screen);
             Assert.EndsWith("=== Levels ===\n[1] Season 1 (off)\n[2] Season 2 (on)\nSeason 2\n- [3] Easy  B  1\n- Medium (disabled)\n- Hard (disabled)\nSolutions\n- [4] Easy\n- Medium (disabled)  Rank above D needed\n- Hard (disabled)  Rank above D needed\n", screen);
+            // No level page keeps a handler on the ad plugin once the video has closed.
+            Assert.Null(typeof(MTAdmob).GetField("OnRewardedVideoAdClosed", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(CrossMTAdmob.Current));
         }
 
         [Fact]

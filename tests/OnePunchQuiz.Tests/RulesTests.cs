@@ -1,5 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Globalization;
 using System.Linq;
 using System.Resources;
 using System.Threading;
@@ -8,6 +11,7 @@ using OnePunchQuiz.Models;
 using OnePunchQuiz.ViewModels;
 using OnePunchQuiz.Views;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
 
 namespace OnePunchQuiz.Tests
@@ -38,6 +42,7 @@ namespace OnePunchQuiz.Tests
         [InlineData(18, 5, 11)]
         [InlineData(15, 5, 29)]
         [InlineData(12, 5, 111)]
+        [InlineData(20, 11, 17)]
         [InlineData(20, 13, 17)]
         [InlineData(11, 2, 1000)]
         public void Rank_LevelComesFromTheAverageTimeOfRightAnswers(int good, int time, int expected)
@@ -95,21 +100,30 @@ namespace OnePunchQuiz.Tests
             Assert.Equal(2, quiz.Enigma.Number);
         }
 
-        [Fact]
-        public void Quiz_LeftBeforeTheEndTimesOutNoMore()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void Quiz_LeftBeforeTheEndTimesOutNoMoreAndEndsOnce(bool lastTimesOutUnderTheAlert)
         {
             OnePunchQuizViewModel quiz = null;
             var capture = (Action)(() => quiz = (OnePunchQuizViewModel)WaitFor<OnePunchQuizPage>().BindingContext);
+            var alertUp = new ManualResetEventSlim();
+            MessagingCenter.Subscribe<Page, AlertArguments>(alertUp, Page.AlertSignalName, (page, alert) => alertUp.Set());
             var lastTimeout = (Action)(() =>
             {
-                WaitFor<ResultPage>();
+                if (lastTimesOutUnderTheAlert)
+                    Assert.True(alertUp.Wait(10000));
+                else
+                    WaitFor<ResultPage>();
                 Device.BeginInvokeOnMainThread(() => quiz.Count = 0);
                 Thread.Sleep(1500);
             });
+            var leave = lastTimesOutUnderTheAlert ? new object[] { "back", lastTimeout, "Yes" } : new object[] { "back", "Yes", lastTimeout };
 
-            Run(new object[] { "1", "3", capture }.Concat(Enumerable.Repeat("5", 19)).Concat(new object[] { "back", "Yes", lastTimeout }).ToArray());
+            Run(new object[] { "1", "3", capture }.Concat(Enumerable.Repeat("5", 19)).Concat(leave).ToArray());
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(alertUp, Page.AlertSignalName);
 
-            Assert.Equal(19, Assert.Single(StoredRanks).Resultats.Count);
+            Assert.Equal(lastTimesOutUnderTheAlert ? 20 : 19, Assert.Single(StoredRanks).Resultats.Count);
             Assert.Single(Errors.Split('\n'), line => line == "Analytics: Result S01E");
         }
 
@@ -159,6 +173,42 @@ namespace OnePunchQuiz.Tests
                 Assert.Equal("abcd", string.Concat(enigma.EnigmaAnswers.Select(a => a.Letter)));
                 Assert.Equal(resources.GetString(key + "t"), string.Concat(enigma.EnigmaAnswers.Where(a => a.Good).Select(a => a.Letter)));
                 Assert.Equal("opm.jpg", enigma.Image);
+            }
+        }
+
+        [Fact]
+        public void GetEnigmas_ReadsAQuestionWhoseOtherKeysComeBeforeIt()
+        {
+            var resources = new OrderedResources(("S01E001b", "King"), ("S01E001i", "saitama.jpg"), ("S01E001", "Who?"), ("S01E001a", "Genos"), ("S01E001t", "b"));
+
+            var enigma = Assert.Single(Tools.GetEnigmas(resources, "S01E"));
+
+            Assert.Equal(("Who?", "saitama.jpg"), (enigma.Question, enigma.Image));
+            Assert.Equal(new[] { ('a', "Genos", false), ('b', "King", true) }, enigma.EnigmaAnswers.Select(a => (a.Letter, a.Answer, a.Good)));
+        }
+
+        /// <summary>
+        /// A resource set read in the order its entries are given.
+        /// </summary>
+        sealed class OrderedResources : ResourceManager
+        {
+            readonly OrderedSet set = new OrderedSet();
+
+            public OrderedResources(params (string Key, string Value)[] entries)
+            {
+                foreach (var (key, value) in entries)
+                    set.Entries.Add(key, value);
+            }
+
+            public override ResourceSet GetResourceSet(CultureInfo culture, bool createIfNotExists, bool tryParents) => set;
+
+            sealed class OrderedSet : ResourceSet, IEnumerable
+            {
+                public readonly OrderedDictionary Entries = new OrderedDictionary();
+
+                public override IDictionaryEnumerator GetEnumerator() => Entries.GetEnumerator();
+
+                IEnumerator IEnumerable.GetEnumerator() => Entries.GetEnumerator();
             }
         }
     }

@@ -26,7 +26,9 @@ namespace OnePunchQuiz.Helpers
 
             Enigma enigma = new Enigma() { EnigmaAnswers = new List<EnigmaAnswer>() };
 
-            foreach (System.Collections.DictionaryEntry entry in resourceSet)
+            // Numbered question keys are read first, so each other key finds its question whatever
+            // the resource set's order.
+            foreach (System.Collections.DictionaryEntry entry in resourceSet.Cast<System.Collections.DictionaryEntry>().OrderBy(x => !char.IsNumber(x.Key.ToString().LastOrDefault())))
             {
                 // A null prefix accepts every key in the resource set.
                 if (prefix == null || entry.Key.ToString().StartsWith(prefix))
@@ -48,9 +50,7 @@ namespace OnePunchQuiz.Helpers
                     }
                     else if (typeLetter == 'i')
                     {
-                        // Single throws if no question, or more than one, has this number. Because
-                        // resource set order isn't guaranteed, the question key may not have been
-                        // read yet.
+                        // Single throws if no question, or more than one, has this number.
                         int number = System.Convert.ToInt32(resourceKey.Substring(resourceKey.Length - 4, 3));
                         Enigma e = enigmas.Where(t => t.Number == number).Single();
                         // A blank image value falls back to "opm.jpg".

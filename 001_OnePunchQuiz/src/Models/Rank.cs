@@ -140,7 +140,7 @@ namespace OnePunchQuiz.Models
                         {
                             classLevel = 1;
                         }
-                        else if (average > 12)
+                        else if (average > 10)
                         {
                             classLevel = nbRank;
                         }

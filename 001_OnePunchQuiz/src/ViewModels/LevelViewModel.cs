@@ -118,8 +118,9 @@ namespace OnePunchQuiz.ViewModels
             if (await Application.Current.MainPage.DisplayAlert(AppResources.Solution, AppResources.Reward, AppResources.Yes, AppResources.No))
             {
                 pageToShow = new SolutionPage(level.Prefix);
-                // Only the view model that asked handles the reward, until the video closes.
+                // Only the view model that asked handles this video's reward and close.
                 CrossMTAdmob.Current.OnRewarded += Current_OnRewarded;
+                CrossMTAdmob.Current.OnRewardedVideoAdClosed += Current_OnRewardedVideoAdClosed;
                 CrossMTAdmob.Current.ShowRewardedVideo();
             }
         }
@@ -147,9 +148,6 @@ namespace OnePunchQuiz.ViewModels
         public void InitList()
         {
             CrossMTAdmob.Current.LoadRewardedVideo("YOUR_ADMOB_REWARDED_AD_UNIT_ID", null);
-            // This handler is added on every call and never removed, so repeated calls leave
-            // several subscriptions on the shared plugin instance; each only loads the next video.
-            CrossMTAdmob.Current.OnRewardedVideoAdClosed += Current_OnRewardedVideoAdClosed;
 
             // Null when nothing is stored yet; the rank copy below is then skipped and only the
             // easy levels stay enabled.
@@ -250,11 +248,12 @@ namespace OnePunchQuiz.ViewModels
 
         /// <summary>
         /// Loads the next rewarded video as soon as one closes, so the solution button can show
-        /// another ad; the reward handler that Show added goes with the closed video.
+        /// another ad; the handlers that Show added go with the closed video.
         /// </summary>
         private void Current_OnRewardedVideoAdClosed(object sender, EventArgs e)
         {
             CrossMTAdmob.Current.OnRewarded -= Current_OnRewarded;
+            CrossMTAdmob.Current.OnRewardedVideoAdClosed -= Current_OnRewardedVideoAdClosed;
             CrossMTAdmob.Current.LoadRewardedVideo("YOUR_ADMOB_REWARDED_AD_UNIT_ID", null);
         }
     }

@@ -30,6 +30,7 @@ namespace OnePunchQuiz.ViewModels
         readonly ResourceManager resmgr;
         Enigma enigma;
         int nbQuestion;
+        bool ended;
         Timer timer;
         int count;
         string progress;
@@ -118,6 +119,10 @@ namespace OnePunchQuiz.ViewModels
 
         public async Task EndGame()
         {
+            // A quiz ends once: its last question may time out while the alert to leave is up.
+            if (ended)
+                return;
+            ended = true;
             // No question is left once the quiz ends, also when it is left before the last one.
             nbQuestion = Enigmas.Count;
             if (Navigation != null)
