@@ -47,13 +47,24 @@ namespace OnePunchQuiz.Droid.Services
         public string FileCapture()
         {
             byte[] image = Capture();
+            if (image == null)
+            {
+                // Nothing was captured, so no file is written.
+                return null;
+            }
             // 이미지를 저장할 파일 생성
             Java.IO.File file = new Java.IO.File(Android.App.Application.Context.GetExternalFilesDir(Android.OS.Environment.DirectoryPictures), "score.png");
             FileOutputStream outputStream = new FileOutputStream(file);
-            // 파일 출력
-            outputStream.Write(image);
-            outputStream.Flush();
-            outputStream.Close();
+            try
+            {
+                // 파일 출력
+                outputStream.Write(image);
+                outputStream.Flush();
+            }
+            finally
+            {
+                outputStream.Close();
+            }
             return file.AbsolutePath;
         }
     }

@@ -24,7 +24,7 @@ namespace Xamarin.Essentials
     {
         public ShareFile(string fullPath)
         {
-            FullPath = fullPath;
+            FullPath = fullPath ?? throw new ArgumentNullException(nameof(fullPath));
         }
 
         public string FullPath { get; }

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Resources;
 using System.Threading;
@@ -185,6 +186,18 @@ namespace OnePunchQuiz.Tests
 
             Assert.Equal(("Who?", "saitama.jpg"), (enigma.Question, enigma.Image));
             Assert.Equal(new[] { ('a', "Genos", false), ('b', "King", true) }, enigma.EnigmaAnswers.Select(a => (a.Letter, a.Answer, a.Good)));
+        }
+
+        [Fact]
+        public void Share_WithoutTheMainActivityWritesNoFileAndSaysItFailed()
+        {
+            var elsewhere = (Action)(() => typeof(Forms).GetProperty("Context").SetValue(null, new Android.Content.Context()));
+
+            var screen = Run("2", elsewhere, "1");
+
+            Assert.Contains("Your score could not be shared.", screen);
+            Assert.DoesNotContain("Share: ", screen);
+            Assert.False(File.Exists(Path.Combine(DataFolder, "OnePunchQuiz", "files", "Pictures", "score.png")));
         }
 
         /// <summary>
