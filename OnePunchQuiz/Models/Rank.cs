@@ -73,7 +73,7 @@ namespace OnePunchQuiz.Models
                 if (classRank == RankType.None)
                 {
                     int count = GoodCount;
-                    if (count == 20)
+                    if (count == Constantes.nbQuestion)
                     {
                         classRank = RankType.S;
                     }

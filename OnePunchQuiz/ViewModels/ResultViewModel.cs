@@ -53,8 +53,8 @@ namespace OnePunchQuiz.ViewModels
                 // rank.
                 GlobalService.SetValue<List<Rank>>("Ranks", Ranks);
 
-                // The denominator is fixed at 20, whatever the number of results.
-                Note = string.Format("{0}/{1}", r.GoodCount, 20);
+                // The denominator is fixed at nbQuestion, 20, whatever the number of results.
+                Note = string.Format("{0}/{1}", r.GoodCount, Constantes.nbQuestion);
                 RankClass = r.ClassRank;
                 RankLevel = r.ClassLevel;
             }
