@@ -148,11 +148,11 @@ namespace OnePunchQuiz.ViewModels
             {
                 // Correct only if every answer's selection matches its Good flag: a missing right
                 // answer or an extra wrong one fails.
-                var b = !Enigma.EnigmaAnswers.Exists(a => a.Good != a.Selected);
+                var good = !Enigma.EnigmaAnswers.Exists(a => a.Good != a.Selected);
                 // Time used in seconds; with 16 per answer and Count at 10, that is 6.
                 var time = timeByAnswer - Count;
 
-                Resultats.Add(new Result(Enigma.Number, b, time));
+                Resultats.Add(new Result(Enigma.Number, good, time));
 
                 nbQuestion++;
                 SetQuestion(nbQuestion);

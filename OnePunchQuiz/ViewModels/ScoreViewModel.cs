@@ -63,8 +63,8 @@ namespace OnePunchQuiz.ViewModels
         {
             try
             {
-                var t = DependencyService.Get<IScreenshotService>();
-                if (t != null)
+                var screenshotService = DependencyService.Get<IScreenshotService>();
+                if (screenshotService != null)
                 {
                     // Storage access is checked first, since the screenshot is written to a file
                     // before it is shared.
@@ -83,7 +83,7 @@ namespace OnePunchQuiz.ViewModels
 
                     if (status == PermissionStatus.Granted)
                     {
-                        var filename = t.FileCapture();
+                        var filename = screenshotService.FileCapture();
 
                         var request = new ShareFileRequest
                         {

@@ -44,27 +44,25 @@ namespace OnePunchQuiz.ViewModels
             resmgr = new ResourceManager(source, typeof(OnePunchQuizViewModel).GetTypeInfo().Assembly);
 
             Enigmas = Tools.GetEnigmas(resmgr, prefix);
-            var s = GetSolutions(Enigmas);
-
-            Solutions = s;
+            Solutions = GetSolutions(Enigmas);
         }
 
         private ObservableCollection<Solution> GetSolutions(ObservableCollection<Enigma> enigmas)
         {
-            ObservableCollection<Solution> o = new ObservableCollection<Solution>();
+            ObservableCollection<Solution> solutions = new ObservableCollection<Solution>();
 
             foreach (var item in enigmas)
             {
-                var s = new Solution()
+                var solution = new Solution()
                 {
                     Question = item.Question,
                     Answers = item.EnigmaAnswers.Where(e => e.Good).Select(e => e.Answer).ToList()
                 };
 
-                o.Add(s);
+                solutions.Add(solution);
             }
 
-            return o;
+            return solutions;
         }
     }
 }
